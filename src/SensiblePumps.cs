@@ -5,6 +5,9 @@ namespace SensiblePumps
 {
 	public partial class SensiblePumps : PartModule
 	{
+		bool isSensible;
+		int numberOfParts;
+
 		public override void OnStart (StartState state)
 		{
 			if (state != StartState.Editor) {
