@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace SensiblePumps
 {
-	public partial class SensiblePumps : PartModule
+	public class SensiblePumps : PartModule
 	{
 		bool isSensible;
 		int numberOfParts;
